@@ -17,14 +17,13 @@ namespace FixedColumnsTest
 
 
         public MainWindow()
-            : base()
         {
             InitializeComponent();
 
 
             // The collection must exist before InitializeCollectionItems runs, since that method
             // adds to it through this property.
-            MyDataRows = new ObservableCollection<FixedColumnsTest.RowModel>();
+            MyDataRows = new ObservableCollection<RowModel>();
             InitializeCollectionItems();
 
         }
